@@ -27,14 +27,14 @@ namespace Bralerio.Shared.VMGold.MI
         }
         #endregion
         #region Server/Application Path
-        public string GetServerPath(LicenseType licenseType)
+        public string GetServerPath(MIApplicationType licenseType)
         {
 
             try
             {
                 // Short-circuiting means ApplicationMode() is read and decrypted only for
                 // MyNavigator, never for InsureMagic.
-                if ((licenseType == LicenseType.InsureMagic) || (licenseType == LicenseType.MyNavigator && ApplicationMode() == "Node"))
+                if ((licenseType == MIApplicationType.InsureMagic) || (licenseType == MIApplicationType.MyNavigator && ApplicationMode() == "Node"))
                 {
                     // Plain concatenation with no separator added, so the root setting must end in
                     // a backslash. For example "D:\Srv\" + "Reports\" gives "D:\Srv\Reports\". A
@@ -53,12 +53,12 @@ namespace Bralerio.Shared.VMGold.MI
             }
         }
 
-        public string GetResourcesPath(LicenseType licenseType)
+        public string GetResourcesPath(MIApplicationType licenseType)
         {
             string resourcePath = "";
             try
             {
-                if ((licenseType == LicenseType.InsureMagic) || (licenseType == LicenseType.MyNavigator && ApplicationMode() == "Node"))
+                if ((licenseType == MIApplicationType.InsureMagic) || (licenseType == MIApplicationType.MyNavigator && ApplicationMode() == "Node"))
                 {
                     // The subfolder name is fixed here. The root must end in a backslash to give
                     // "...\Resources\".
@@ -76,12 +76,12 @@ namespace Bralerio.Shared.VMGold.MI
             }
             return resourcePath;
         }
-        public string GetAppStyleLibraryPath(LicenseType licenseType)
+        public string GetAppStyleLibraryPath(MIApplicationType licenseType)
         {
             string resourcePath = "";
             try
             {
-                if ((licenseType == LicenseType.InsureMagic) || (licenseType == LicenseType.MyNavigator && ApplicationMode() == "Node"))
+                if ((licenseType == MIApplicationType.InsureMagic) || (licenseType == MIApplicationType.MyNavigator && ApplicationMode() == "Node"))
                 {
                     resourcePath = System.Configuration.ConfigurationManager.AppSettings["ServerFolder"] + System.Configuration.ConfigurationManager.AppSettings["AppStyleLibrary"];
                 }
@@ -127,11 +127,11 @@ namespace Bralerio.Shared.VMGold.MI
         }
 
 
-        public string GetApplicationFolderPath(LicenseType licenseType)
+        public string GetApplicationFolderPath(MIApplicationType licenseType)
         {
             try
             {
-                if ((licenseType == LicenseType.InsureMagic) || (licenseType == LicenseType.MyNavigator && ApplicationMode() == "Node"))
+                if ((licenseType == MIApplicationType.InsureMagic) || (licenseType == MIApplicationType.MyNavigator && ApplicationMode() == "Node"))
                 {
                     // A backslash is prepended here, and no trailing separator is added. With a
                     // root that ends in a backslash, as the other paths expect, the result is

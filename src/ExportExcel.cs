@@ -1,4 +1,8 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
 namespace Bralerio.Shared.VMGold.MI
@@ -15,8 +19,14 @@ namespace Bralerio.Shared.VMGold.MI
         }
         #endregion
 
+        /// <summary>
+        /// Writes the grid to a new .xls in the user's temp folder and starts Excel on it.
+        /// </summary>
         public void OpenInExcel(UltraGrid ultraGrid)
         {
+            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".xls");
+            new UltraGridExcelExporter().Export(ultraGrid, fileName);
+            Process.Start("EXCEL.EXE", "\"" + fileName + "\"");
         }
     }
 }

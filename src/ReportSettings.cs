@@ -20,7 +20,7 @@ namespace Bralerio.Shared.VMGold.MI
         /// The letterhead text is fixed. Only the theme data depends on licenseType, through the
         /// server path.
         /// </summary>
-        public ILetterHead GetReportLetterHead(LicenseType licenseType)
+        public ILetterHead GetReportLetterHead(MIApplicationType licenseType)
         {
             client = new Client();
             ILetterHead letterHeadInfo = new LetterHead();
