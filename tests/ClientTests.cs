@@ -7,18 +7,18 @@ namespace Bralerio.Shared.VMGold.MI.Tests
 {
     public class ClientTests
     {
+        static readonly string[] ServerFolderPaths = new[] { ".\\Reports\\", ".\\Resources\\", ".\\Styles\\AppStyle.isl", ".\\\\ApplicationForms" };
+
         [Fact]
         public void InsureMagicPathsStartAtServerFolder()
         {
-            Assert.Equal(new[] { ".\\Reports\\", ".\\Resources\\", ".\\Styles\\AppStyle.isl", ".\\\\ApplicationForms" },
-                new PathReader().Paths(MIApplicationType.InsureMagic));
+            Assert.Equal(ServerFolderPaths, new PathReader().Paths(MIApplicationType.InsureMagic));
         }
 
         [Fact]
         public void MyNavigatorUsesServerFolderOnlyInNodeMode()
         {
-            Assert.Equal(new[] { ".\\Reports\\", ".\\Resources\\", ".\\Styles\\AppStyle.isl", ".\\\\ApplicationForms" },
-                new PathReader().Paths(MIApplicationType.MyNavigator));
+            Assert.Equal(ServerFolderPaths, new PathReader().Paths(MIApplicationType.MyNavigator));
 
             // appSettings cannot be changed in a running program, so the empty ApplicationMode is
             // read from a copy of this project's App.config in an application domain of its own.
