@@ -44,6 +44,8 @@ namespace Bralerio.Shared.VMGold.MI.Tests
             try
             {
                 File.WriteAllText(plain, "Premium schedule for policy 17");
+                File.WriteAllText(encrypted, new string('x', 100));
+                File.WriteAllText(decrypted, new string('x', 100));
                 security.EncryptFile256("key", plain, encrypted);
                 security.DecryptFile256("key", encrypted, decrypted);
 

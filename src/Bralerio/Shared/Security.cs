@@ -440,6 +440,7 @@ namespace Bralerio.Shared
 				{
 					memStream = this.EncryptStream256(strKey, sFileInput);
 					memStream.WriteTo(sFileOutput);
+					sFileOutput.SetLength(sFileOutput.Position);
 				}
 			}
 			catch
@@ -479,6 +480,7 @@ namespace Bralerio.Shared
 				{
 					memStream = this.DecryptStream256(strKey, sFileInput);
 					memStream.WriteTo(sFileOutput);
+					sFileOutput.SetLength(sFileOutput.Position);
 				}
 			}
 			catch
