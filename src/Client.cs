@@ -78,16 +78,16 @@ namespace Bralerio.Shared.VMGold.MI
         }
         public string GetAppStyleLibraryPath(MIApplicationType licenseType)
         {
-            string resourcePath = "";
+            string appStyleLibraryPath = "";
             try
             {
                 if ((licenseType == MIApplicationType.InsureMagic) || (licenseType == MIApplicationType.MyNavigator && ApplicationMode() == "Node"))
                 {
-                    resourcePath = System.Configuration.ConfigurationManager.AppSettings["ServerFolder"] + System.Configuration.ConfigurationManager.AppSettings["AppStyleLibrary"];
+                    appStyleLibraryPath = System.Configuration.ConfigurationManager.AppSettings["ServerFolder"] + System.Configuration.ConfigurationManager.AppSettings["AppStyleLibrary"];
                 }
                 else
                 {
-                    resourcePath = System.Configuration.ConfigurationManager.AppSettings["ApplicationFolder"] + System.Configuration.ConfigurationManager.AppSettings["AppStyleLibrary"];
+                    appStyleLibraryPath = System.Configuration.ConfigurationManager.AppSettings["ApplicationFolder"] + System.Configuration.ConfigurationManager.AppSettings["AppStyleLibrary"];
                 }
 
             }
@@ -95,7 +95,7 @@ namespace Bralerio.Shared.VMGold.MI
             {
                 throw err;
             }
-            return resourcePath;
+            return appStyleLibraryPath;
         }
         private string ApplicationMode()
         {
