@@ -553,7 +553,7 @@ namespace Bralerio.Shared.VMGold.MI
     }
     #endregion
 
-    #region AEIGrid
+    #region Enum : REGrid
     public enum REGrid : byte {
         NAVGlance=0
         , DrillDown=1
@@ -589,7 +589,7 @@ namespace Bralerio.Shared.VMGold.MI
         , UpdateRecord = 14
         , DeleteRecord = 15
     }
-    #endregion DBUtility.MIScriptType
+    #endregion Enum : MIScriptType
     #region Enum: ScheduleMessageType
     public enum ScheduleMessageType : byte
     {
