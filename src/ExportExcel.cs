@@ -24,7 +24,7 @@ namespace Bralerio.Shared.VMGold.MI
         /// </summary>
         public void OpenInExcel(UltraGrid ultraGrid)
         {
-            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".xls");
+            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
             new UltraGridExcelExporter().Export(ultraGrid, fileName);
             Process.Start("EXCEL.EXE", "\"" + fileName + "\"");
         }
